@@ -1,0 +1,7 @@
+using Ixtetor.Galralin.Modularity;
+
+namespace EvreVex.Galralin.DynamicEntity;
+
+public class GalralinDynamicEntityDomainModule : GalralinModule
+{
+}

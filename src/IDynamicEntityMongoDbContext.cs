@@ -1,0 +1,5 @@
+namespace EvreVex.Galralin.DynamicEntity.MongoDB;
+
+public interface IDynamicEntityMongoDbContext
+{
+}
